@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class uvScrolling : MonoBehaviour
+{
+public uvScrolling ()
+{
+    scrollSpeed = 20;
+}
+
+public void Start ()
+{
+}
+
+public void Update ()
+{
+    // The offset comes from total elapsed time rather than a running sum, so with scrollSpeed 20
+    // it is -10 at 0.5 seconds.
+    float y = Time.time * (-scrollSpeed);
+
+    if (isVertical)
+    {
+        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(0, y);
+    }
+    else
+    {
+        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(y, 0);
+    }
+}
+
+public void Main ()
+{
+}
+}
