@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class uvScrolling : MonoBehaviour
 {
+public int scrollSpeed;
+public bool isVertical;
+
 public uvScrolling ()
 {
     scrollSpeed = 20;
