@@ -24,6 +24,7 @@ public void ObjectScrollsAndWrapsOnlyItsCoordinate()
 [Fact]
 public void UvScrollsFromTotalTime()
 {
+    Time.deltaTime = 0.1f;
     Time.time = 0.5f;
     var uv = new uvScrolling();
     uv.Update();
