@@ -16,10 +16,7 @@ public record struct Vector3(float x, float y, float z)
 public static Vector3 down => new(0, -1, 0);
 public static Vector3 left => new(-1, 0, 0);
 
-public static Vector3 operator *(Vector3 v, float f)
-{
-    return new(v.x * f, v.y * f, v.z * f);
-}
+public static Vector3 operator *(Vector3 v, float f) => new(v.x * f, v.y * f, v.z * f);
 }
 
 public class Transform
