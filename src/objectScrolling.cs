@@ -20,11 +20,11 @@ public void Start ()
 public void Update ()
 {
     // Scaling by frame time keeps the distance moved per second the same at any frame rate.
-    float num = speed * Time.deltaTime;
+    float distance = speed * Time.deltaTime;
 
     if (isVertical)
     {
-        base.transform.Translate(UnityEngine.Vector3.down * num, UnityEngine.Space.World);
+        base.transform.Translate(UnityEngine.Vector3.down * distance, UnityEngine.Space.World);
 
         // Once y falls below resetDistance, only y jumps to initialDistance, so x and z carry on
         // unchanged.
@@ -39,7 +39,7 @@ public void Update ()
         return;
     }
 
-    base.transform.Translate(UnityEngine.Vector3.left * num, UnityEngine.Space.World);
+    base.transform.Translate(UnityEngine.Vector3.left * distance, UnityEngine.Space.World);
 
     if (base.transform.position.x >= resetDistance)
     {
