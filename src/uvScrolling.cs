@@ -20,15 +20,15 @@ public void Update ()
 {
     // The offset comes from total elapsed time rather than a running sum, so with scrollSpeed 20
     // it is -10 at 0.5 seconds.
-    float y = Time.time * (-scrollSpeed);
+    float offset = Time.time * -scrollSpeed;
 
     if (isVertical)
     {
-        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(0, y);
+        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(0, offset);
     }
     else
     {
-        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(y, 0);
+        base.renderer.material.mainTextureOffset = new UnityEngine.Vector2(offset, 0);
     }
 }
 
